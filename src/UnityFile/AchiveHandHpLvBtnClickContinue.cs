@@ -1,0 +1,21 @@
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+public class AchiveHandHpLvBtnClickContinue : MonoBehaviour, IPointerDownHandler, IPointerUpHandler
+{
+    public GameObject AchiveBtn;
+    public void OnPointerDown(PointerEventData eventData)
+    {
+        InvokeRepeating("UpdateButtonDown", 0.2f, 0.001f);
+    }
+    public void OnPointerUp(PointerEventData eventData)
+    {
+        CancelInvoke("UpdateButtonDown");
+    }
+    void UpdateButtonDown()
+    {
+        AchiveBtn.GetComponent<AchiveManager>().RewardHandHP();
+        AchiveBtn.GetComponent<AchiveManager>().RewardHandHP();
+        AchiveBtn.GetComponent<AchiveManager>().RewardHandHP();
+    }
+}
