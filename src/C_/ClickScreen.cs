@@ -386,7 +386,7 @@ public partial class ClickScreen : MonoBehaviour
         HandHpSlider.GetComponent<Slider>().maxValue = DataCtrl.dataCtrl.maxHandHp;
         HandHpSlider.GetComponent<Slider>().value = DataCtrl.dataCtrl.handHp;
         FeverSlider.GetComponent<Slider>().value = DataCtrl.dataCtrl.feverHp;
-        HpSlider.GetComponent<Slider>().maxValue = DataCtrl.dataCtrl.maxHp;
+        HpSlider.GetComponent<Slider>().maxValue = (float)DataCtrl.dataCtrl.maxHp;
         HpSlider.GetComponent<Slider>().value = (float)DataCtrl.dataCtrl.thingHp;
 
     }

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class ClickScreen : MonoBehaviour
+public partial class ClickScreen : MonoBehaviour
 {
     public void HpRewardSetting()
     {

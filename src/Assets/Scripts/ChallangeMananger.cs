@@ -62,7 +62,7 @@ public partial class ChallangeMananger : MonoBehaviour
     {
         if(DataCtrl.dataCtrl.isChallange == 1)
         {
-            LvAllZeo();
+            GoldBarManager.goldBarManager.LvAllZeo();
             LoadThingKind();
             LoadThingDatasLight();
             ThingCountSetting();
@@ -186,7 +186,7 @@ public partial class ChallangeMananger : MonoBehaviour
                 SaveThingKind();
                 SavedThingDatasLight();
 
-                LvAllZeo();
+                GoldBarManager.goldBarManager.LvAllZeo();
 
                 ThingStageLvLoad();
                 ThingCountSetting();
@@ -211,7 +211,7 @@ public partial class ChallangeMananger : MonoBehaviour
                 DataCtrl.dataCtrl.isChallange = 0;
                 isTimeCount = false;
 
-                LvAllZeo();
+                GoldBarManager.goldBarManager.LvAllZeo();
                 LoadThingKind();
                 LoadThingDatasLight();
 

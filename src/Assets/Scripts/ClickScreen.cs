@@ -1,24 +1,8 @@
 using UnityEngine;
 using UnityEngine.UI;
 
-public class ClickScreen : MonoBehaviour
+public partial class ClickScreen : MonoBehaviour
 {
-    public GameObject HpSlider;
-    public Text HpText;
-    private int randomBoxRewardKind;
-    public int btnClickNum;
-
-    public GameObject DamageText;
-    public GameObject DamageTextSpawnPos;
-
-    public GameObject RewardText;
-    public GameObject RewardTextSpawnPos;
-
-    public GameObject RandomBoxRewardPanel;
-    public GameObject GoldReward;
-    public GameObject GemReward;
-    public Text GoldRewardText;
-    public Text GemRewardText;
 
     private void UpdateHpText()
     {

@@ -1,4 +1,3 @@
-using System.Runtime.InteropServices.WindowsRuntime;
 using Unity.Jobs;
 using UnityEngine;
 using UnityEngine.UI;

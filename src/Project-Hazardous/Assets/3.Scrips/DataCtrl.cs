@@ -1014,10 +1014,10 @@ public class DataCtrl : MonoBehaviour
     }
 
     //현재 생명력
-    public float maxHp
+    public double maxHp
     {
         get { return PlayerPrefs.GetFloat("maxHp", 10f); }
-        set { PlayerPrefs.SetFloat("maxHp", value); }
+        set { PlayerPrefs.SetFloat("maxHp", (float)value); }
     }
     //오브젝트 체력이 int형 범위를 넘기기 때문에 해야할 수 밖에 없음... 
     //어차피 스테이지 마다 한번씩만 데이터를 String으로 나타낼 것이기 때문에 효율은 그렇게 나쁘지 않을듯?(int는 한 프레임 마다)

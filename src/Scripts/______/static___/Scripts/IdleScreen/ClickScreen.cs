@@ -29,7 +29,7 @@ public partial class ClickScreen : MonoBehaviour
     }
     private void DamageHp()
     {
-        HpSlider.GetComponent<Slider>().maxValue = DataCtrl.dataCtrl.maxHp;
+        HpSlider.GetComponent<Slider>().maxValue = (float)DataCtrl.dataCtrl.maxHp;
         criticalRange = UnityEngine.Random.Range(0, 1000);
         if(criticalRange <= DataCtrl.dataCtrl.criticalPercentage)
         {
