@@ -23,6 +23,9 @@ public class Player
     public void Start()
     {
         Engine.Reset();
+        // a new run of the program: the game's static fields start empty again (a scene load keeps them, as in Unity)
+        foreach (FieldInfo f in typeof(DataCtrl).Assembly.GetTypes().SelectMany(t => t.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic)))
+            if (!f.IsLiteral && !f.IsInitOnly && !f.DeclaringType.ContainsGenericParameters) f.SetValue(null, f.FieldType.IsValueType ? Activator.CreateInstance(f.FieldType) : null);
         PlayerPrefs.Reload();
         Scene.Build();
         Frames(1);

@@ -69,6 +69,10 @@ public static class Scene
         if (Components.TryGetValue(type.Name, out script)) return script;
         GameObject g;
         Type holder;
+        string label = owner + "." + field;
+        // Texts that two scripts write under one name are two objects: LanguageManager's captions, the background purchase dialog's cost
+        if ((owner == "LanguageManager" || label == "BgSkinPanelManager.GemText") && type == typeof(Text)) field = label;
+        if (field == "ThingKindText") field = "RandomBox"; // the kind label that ClickScreen writes is the random box prefab's Text
         if (Holders.TryGetValue(field, out holder)) g = Named[holder.Name];
         else if (!Named.TryGetValue(field, out g))
         {
@@ -77,9 +81,10 @@ public static class Scene
             if (Shaken.Contains(field)) g.AddComponent<CameraShake>();
             if (Prefabs.IsMatch(field)) Engine.Prefab(g);
             if (Hidden.IsMatch(field)) g.SetActive(false);
+            if (field == "FeverSlider") g.GetComponent<Slider>().maxValue = 100f; // the fever gauge runs to 100 (ClickScreen.IsFever)
             Named[field] = g;
         }
-        if (!Labels.ContainsKey(g)) Labels[g] = owner + "." + field;
+        if (!Labels.ContainsKey(g)) Labels[g] = label;
         if (type == typeof(GameObject)) return g;
         return g.GetComponent(type) ?? g.AddComponent(type);
     }

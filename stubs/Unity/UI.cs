@@ -19,9 +19,9 @@ namespace UnityEngine.UI
 
     public class Slider : Behaviour
     {
-        float current;
+        float current, max = 1f;
         public float minValue { get; set; }
-        public float maxValue { get; set; } = 1f;
+        public float maxValue { get { return max; } set { max = value; this.value = current; } }
         public float value
         {
             get { return current; }

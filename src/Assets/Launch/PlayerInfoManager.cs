@@ -215,5 +215,11 @@ public class PlayerInfoManager : MonoBehaviour{
 
     void Update(){
         UpdateBasicInfo();
+        glovesNameCheck();
+        clothesNameCheck();
+        healerNameCheck();
+        teacherNameCheck();
+        UpdateItemText();
+        UpdateDestroyCount();
     }
 }

@@ -34,6 +34,7 @@ public class BugFixManager : MonoBehaviour
         CostPowIntToLong();
         CriticalPowerFix();
         ResetHandHp();
+        SkillReset();
         DataCtrl.dataCtrl.skillPower = 1;
         if (DataCtrl.dataCtrl.criticalPercentageLv > 991)
         {
