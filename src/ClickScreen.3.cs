@@ -216,324 +216,108 @@ public partial class ClickScreen : MonoBehaviour
 
     void BrokenRight()
     {
-        if (DataCtrl.dataCtrl.isBrokenPartsRemain == 0) // 깨진 조각 OFF
-        {
-            return;
-        }
-
-        GameObject brokenPos;
+        GameObject brokenPos = BrokenPos(ChallangeBrokenPosRight, BrokenPosRight);
         if (DataCtrl.dataCtrl.isPlanet == 1 && DataCtrl.dataCtrl.isGoldBar == 0) // 행성류
         {
             if (DataCtrl.dataCtrl.zoomOut == 1) // 줌아웃
             {
-                if (DataCtrl.dataCtrl.isChallange == 1)
-                {
-                    brokenPos = PlanetChallangeBrokenPosRight;
-                }
-                else
-                {
-                    brokenPos = PlanetBrokenPosRight;
-                }
+                brokenPos = BrokenPos(PlanetChallangeBrokenPosRight, PlanetBrokenPosRight);
             }
             else if (DataCtrl.dataCtrl.isUniThing11 == 1) // 줌인, 행성
             {
-                if (DataCtrl.dataCtrl.isChallange == 1)
-                {
-                    brokenPos = PlanetZoominChallangeBrokenPosRight;
-                }
-                else
-                {
-                    brokenPos = PlanetZoominBrokenPosRight;
-                }
+                brokenPos = BrokenPos(PlanetZoominChallangeBrokenPosRight, PlanetZoominBrokenPosRight);
             }
             else if (DataCtrl.dataCtrl.isUniThing12 == 1) // 줌인, 별
             {
-                if (DataCtrl.dataCtrl.isChallange == 1)
-                {
-                    brokenPos = SunZoominChallangeBrokenPosRight;
-                }
-                else
-                {
-                    brokenPos = SunZoominBrokenPosRight;
-                }
+                brokenPos = BrokenPos(SunZoominChallangeBrokenPosRight, SunZoominBrokenPosRight);
             }
             else // 줌인, 소행성
             {
-                if (DataCtrl.dataCtrl.isChallange == 1)
-                {
-                    brokenPos = EarthZoominChallangeBrokenPosRight;
-                }
-                else
-                {
-                    brokenPos = EarthZoominBrokenPosRight;
-                }
+                brokenPos = BrokenPos(EarthZoominChallangeBrokenPosRight, EarthZoominBrokenPosRight);
             }
         }
-        else if (DataCtrl.dataCtrl.isChallange == 1)
-        {
-            brokenPos = ChallangeBrokenPosRight;
-        }
-        else
-        {
-            brokenPos = BrokenPosRight;
-        }
-
-        BrokenParts = Instantiate(BrokenParts01);
-        BrokenParts.AddComponent<BrokenMoveRight>();
-        BrokenParts.transform.SetParent(brokenPos.transform, false);
-        BrokenParts.transform.position = brokenPos.transform.position;
+        SpawnBrokenPart<BrokenMoveRight>(BrokenParts01, brokenPos);
     }
 
     void BrokenRight2()
     {
-        if (DataCtrl.dataCtrl.isBrokenPartsRemain == 0) // 깨진 조각 OFF
-        {
-            return;
-        }
-
-        GameObject brokenPos;
-        if (DataCtrl.dataCtrl.isChallange == 1)
-        {
-            brokenPos = ChallangeBrokenPosRight2;
-        }
-        else
-        {
-            brokenPos = BrokenPosRight2;
-        }
-
-        BrokenParts = Instantiate(BrokenParts01);
-        BrokenParts.AddComponent<BrokenMoveRight>();
-        BrokenParts.transform.SetParent(brokenPos.transform, false);
-        BrokenParts.transform.position = brokenPos.transform.position;
+        SpawnBrokenPart<BrokenMoveRight>(BrokenParts01, BrokenPos(ChallangeBrokenPosRight2, BrokenPosRight2));
     }
 
     void BrokenRight3()
     {
-        if (DataCtrl.dataCtrl.isBrokenPartsRemain == 0) // 깨진 조각 OFF
-        {
-            return;
-        }
-
-        GameObject brokenPos;
-        if (DataCtrl.dataCtrl.isChallange == 1)
-        {
-            brokenPos = ChallangeBrokenPosRight3;
-        }
-        else
-        {
-            brokenPos = BrokenPosRight3;
-        }
-
-        BrokenParts = Instantiate(BrokenParts01);
-        BrokenParts.AddComponent<BrokenMoveRight>();
-        BrokenParts.transform.SetParent(brokenPos.transform, false);
-        BrokenParts.transform.position = brokenPos.transform.position;
+        SpawnBrokenPart<BrokenMoveRight>(BrokenParts01, BrokenPos(ChallangeBrokenPosRight3, BrokenPosRight3));
     }
 
     void BrokenRight4()
     {
-        if (DataCtrl.dataCtrl.isBrokenPartsRemain == 0) // 깨진 조각 OFF
-        {
-            return;
-        }
-
-        GameObject brokenPos;
-        if (DataCtrl.dataCtrl.isChallange == 1)
-        {
-            brokenPos = ChallangeBrokenPosRight4;
-        }
-        else
-        {
-            brokenPos = BrokenPosRight4;
-        }
-
-        BrokenParts = Instantiate(BrokenParts01);
-        BrokenParts.AddComponent<BrokenMoveRight>();
-        BrokenParts.transform.SetParent(brokenPos.transform, false);
-        BrokenParts.transform.position = brokenPos.transform.position;
+        SpawnBrokenPart<BrokenMoveRight>(BrokenParts01, BrokenPos(ChallangeBrokenPosRight4, BrokenPosRight4));
     }
 
     void BrokenRight5()
     {
-        if (DataCtrl.dataCtrl.isBrokenPartsRemain == 0) // 깨진 조각 OFF
-        {
-            return;
-        }
-
-        GameObject brokenPos;
-        if (DataCtrl.dataCtrl.isChallange == 1)
-        {
-            brokenPos = ChallangeBrokenPosRight5;
-        }
-        else
-        {
-            brokenPos = BrokenPosRight5;
-        }
-
-        BrokenParts = Instantiate(BrokenParts01);
-        BrokenParts.AddComponent<BrokenMoveRight>();
-        BrokenParts.transform.SetParent(brokenPos.transform, false);
-        BrokenParts.transform.position = brokenPos.transform.position;
+        SpawnBrokenPart<BrokenMoveRight>(BrokenParts01, BrokenPos(ChallangeBrokenPosRight5, BrokenPosRight5));
     }
 
     void BrokenLeft()
     {
-        if (DataCtrl.dataCtrl.isBrokenPartsRemain == 0) // 깨진 조각 OFF
-        {
-            return;
-        }
-
-        GameObject brokenPos;
+        GameObject brokenPos = BrokenPos(ChallangeBrokenPosLeft, BrokenPosLeft);
         if (DataCtrl.dataCtrl.isPlanet == 1 && DataCtrl.dataCtrl.isGoldBar == 0) // 행성류
         {
             if (DataCtrl.dataCtrl.zoomOut == 1) // 줌아웃
             {
-                if (DataCtrl.dataCtrl.isChallange == 1)
-                {
-                    brokenPos = PlanetChallangeBrokenPosLeft;
-                }
-                else
-                {
-                    brokenPos = PlanetBrokenPosLeft;
-                }
+                brokenPos = BrokenPos(PlanetChallangeBrokenPosLeft, PlanetBrokenPosLeft);
             }
             else if (DataCtrl.dataCtrl.isUniThing11 == 1) // 줌인, 행성
             {
-                if (DataCtrl.dataCtrl.isChallange == 1)
-                {
-                    brokenPos = PlanetZoominChallangeBrokenPosLeft;
-                }
-                else
-                {
-                    brokenPos = PlanetZoominBrokenPosLeft;
-                }
+                brokenPos = BrokenPos(PlanetZoominChallangeBrokenPosLeft, PlanetZoominBrokenPosLeft);
             }
             else if (DataCtrl.dataCtrl.isUniThing12 == 1) // 줌인, 별
             {
-                if (DataCtrl.dataCtrl.isChallange == 1)
-                {
-                    brokenPos = SunZoominChallangeBrokenPosLeft;
-                }
-                else
-                {
-                    brokenPos = SunZoominBrokenPosLeft;
-                }
+                brokenPos = BrokenPos(SunZoominChallangeBrokenPosLeft, SunZoominBrokenPosLeft);
             }
             else // 줌인, 소행성
             {
-                if (DataCtrl.dataCtrl.isChallange == 1)
-                {
-                    brokenPos = EarthZoominChallangeBrokenPosLeft;
-                }
-                else
-                {
-                    brokenPos = EarthZoominBrokenPosLeft;
-                }
+                brokenPos = BrokenPos(EarthZoominChallangeBrokenPosLeft, EarthZoominBrokenPosLeft);
             }
         }
-        else if (DataCtrl.dataCtrl.isChallange == 1)
-        {
-            brokenPos = ChallangeBrokenPosLeft;
-        }
-        else
-        {
-            brokenPos = BrokenPosLeft;
-        }
-
-        BrokenParts = Instantiate(BrokenParts02);
-        BrokenParts.AddComponent<BrokenMoveLeft>();
-        BrokenParts.transform.SetParent(brokenPos.transform, false);
-        BrokenParts.transform.position = brokenPos.transform.position;
+        SpawnBrokenPart<BrokenMoveLeft>(BrokenParts02, brokenPos);
     }
 
     void BrokenLeft2()
     {
-        if (DataCtrl.dataCtrl.isBrokenPartsRemain == 0) // 깨진 조각 OFF
-        {
-            return;
-        }
-
-        GameObject brokenPos;
-        if (DataCtrl.dataCtrl.isChallange == 1)
-        {
-            brokenPos = ChallangeBrokenPosLeft2;
-        }
-        else
-        {
-            brokenPos = BrokenPosLeft2;
-        }
-
-        BrokenParts = Instantiate(BrokenParts02);
-        BrokenParts.AddComponent<BrokenMoveLeft>();
-        BrokenParts.transform.SetParent(brokenPos.transform, false);
-        BrokenParts.transform.position = brokenPos.transform.position;
+        SpawnBrokenPart<BrokenMoveLeft>(BrokenParts02, BrokenPos(ChallangeBrokenPosLeft2, BrokenPosLeft2));
     }
 
     void BrokenLeft3()
     {
-        if (DataCtrl.dataCtrl.isBrokenPartsRemain == 0) // 깨진 조각 OFF
-        {
-            return;
-        }
-
-        GameObject brokenPos;
-        if (DataCtrl.dataCtrl.isChallange == 1)
-        {
-            brokenPos = ChallangeBrokenPosLeft3;
-        }
-        else
-        {
-            brokenPos = BrokenPosLeft3;
-        }
-
-        BrokenParts = Instantiate(BrokenParts02);
-        BrokenParts.AddComponent<BrokenMoveLeft>();
-        BrokenParts.transform.SetParent(brokenPos.transform, false);
-        BrokenParts.transform.position = brokenPos.transform.position;
+        SpawnBrokenPart<BrokenMoveLeft>(BrokenParts02, BrokenPos(ChallangeBrokenPosLeft3, BrokenPosLeft3));
     }
 
     void BrokenLeft4()
     {
-        if (DataCtrl.dataCtrl.isBrokenPartsRemain == 0) // 깨진 조각 OFF
-        {
-            return;
-        }
-
-        GameObject brokenPos;
-        if (DataCtrl.dataCtrl.isChallange == 1)
-        {
-            brokenPos = ChallangeBrokenPosLeft4;
-        }
-        else
-        {
-            brokenPos = BrokenPosLeft4;
-        }
-
-        BrokenParts = Instantiate(BrokenParts02);
-        BrokenParts.AddComponent<BrokenMoveLeft>();
-        BrokenParts.transform.SetParent(brokenPos.transform, false);
-        BrokenParts.transform.position = brokenPos.transform.position;
+        SpawnBrokenPart<BrokenMoveLeft>(BrokenParts02, BrokenPos(ChallangeBrokenPosLeft4, BrokenPosLeft4));
     }
 
     void BrokenLeft5()
+    {
+        SpawnBrokenPart<BrokenMoveLeft>(BrokenParts02, BrokenPos(ChallangeBrokenPosLeft5, BrokenPosLeft5));
+    }
+
+    GameObject BrokenPos(GameObject challangePos, GameObject pos) // 도전 중이면 도전 화면의 자리
+    {
+        return DataCtrl.dataCtrl.isChallange == 1 ? challangePos : pos;
+    }
+
+    void SpawnBrokenPart<T>(GameObject parts, GameObject brokenPos) where T : Component // 깨진 조각 하나를 그 자리에 만들어 날려 보냄
     {
         if (DataCtrl.dataCtrl.isBrokenPartsRemain == 0) // 깨진 조각 OFF
         {
             return;
         }
 
-        GameObject brokenPos;
-        if (DataCtrl.dataCtrl.isChallange == 1)
-        {
-            brokenPos = ChallangeBrokenPosLeft5;
-        }
-        else
-        {
-            brokenPos = BrokenPosLeft5;
-        }
-
-        BrokenParts = Instantiate(BrokenParts02);
-        BrokenParts.AddComponent<BrokenMoveLeft>();
+        BrokenParts = Instantiate(parts);
+        BrokenParts.AddComponent<T>();
         BrokenParts.transform.SetParent(brokenPos.transform, false);
         BrokenParts.transform.position = brokenPos.transform.position;
     }
