@@ -29,6 +29,22 @@ public class TapUpgradeTests : Play
     }
 
     [Fact]
+    public void BrokenThingThrowsPiecesThatVanishUnlessTheOptionIsOff()
+    {
+        Data.power = 10;
+        Do("ClickScreen.ScreenClick", "wait 0.2");
+        Assert.Single(Engine.Objects, g => g.GetComponent<BrokenMoveRight>() != null);
+        Assert.Single(Engine.Objects, g => g.GetComponent<BrokenMoveLeft>() != null);
+        Do("wait 11");
+        Assert.DoesNotContain(Engine.Objects, g => g.GetComponent<BrokenMoveRight>() != null);
+
+        Data.isBrokenPartsRemain = 0;
+        Do("wait 1.5", "ClickScreen.ScreenClick", "wait 0.2");
+        Assert.Equal("2", Text("ClickScreen.DestroyCountUI"));
+        Assert.DoesNotContain(Engine.Objects, g => g.GetComponent<BrokenMoveLeft>() != null);
+    }
+
+    [Fact]
     public void CriticalHitDealsPowerTimesCriticalPower()
     {
         UnityEngine.Random.InitState(1);

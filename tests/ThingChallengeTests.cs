@@ -23,6 +23,7 @@ public class ThingChallengeTests : Play
         Do("PanelOnOffManager.ThingUpgradeBtn", "ThingUpgrade.PurchaseChopStickUpgrade", "wait 0.1");
         Assert.Equal(2, Data.ChopstickLv);
         Assert.Equal("0/20", Text("ClickScreen.HpText"));
+        Assert.Equal("chopstick02", ((Image)player.Value("ClickScreen.Thing")).sprite.name);
         Assert.Contains(">200<", Text("ThingUpgrade.ChopstickNumText"));
         Assert.False(On("ThingUpgrade.LockImage01"));
         Assert.True(On("ThingUpgrade.LockImage02"));
@@ -33,6 +34,9 @@ public class ThingChallengeTests : Play
         Assert.Equal(0, Data.isChopstick);
         Assert.Equal("0/100", Text("ClickScreen.HpText"));
         Assert.True(On("ThingUpgrade.LumberSelectImage"));
+        Assert.Equal("lumber01", ((Image)player.Value("ClickScreen.Thing")).sprite.name);
+        Assert.False(On("ThingUpgrade.AddLockImage02"));
+        Assert.True(On("ThingUpgrade.AddLockImage03"));
     }
 
     [Fact]

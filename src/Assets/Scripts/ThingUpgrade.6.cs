@@ -428,543 +428,71 @@ public partial class ThingUpgrade : MonoBehaviour
 
     private void AddLockImageOnOff() // 잠금일때 오른쪽 버튼이 안 보이게
     {
-        // 나무젓가락
-        if (DataCtrl.dataCtrl.thingStage < 1)
-        {
-            AddLockImage01.SetActive(true);
-        }
-        else
-        {
-            AddLockImage01.SetActive(false);
-        }
-        // 각목
-        if (DataCtrl.dataCtrl.thingStage < 2)
-        {
-            AddLockImage02.SetActive(true);
-        }
-        else
-        {
-            AddLockImage02.SetActive(false);
-        }
-        // 대나무
-        if (DataCtrl.dataCtrl.thingStage < 3)
-        {
-            AddLockImage03.SetActive(true);
-        }
-        else
-        {
-            AddLockImage03.SetActive(false);
-        }
-        // 기왓장
-        if (DataCtrl.dataCtrl.thingStage < 4)
-        {
-            AddLockImage04.SetActive(true);
-        }
-        else
-        {
-            AddLockImage04.SetActive(false);
-        }
-        // 벽돌
-        if (DataCtrl.dataCtrl.thingStage < 5)
-        {
-            AddLockImage05.SetActive(true);
-        }
-        else
-        {
-            AddLockImage05.SetActive(false);
-        }
-        // 대리석
-        if (DataCtrl.dataCtrl.thingStage < 6)
-        {
-            AddLockImage06.SetActive(true);
-        }
-        else
-        {
-            AddLockImage06.SetActive(false);
-        }
-        // 화강암
-        if (DataCtrl.dataCtrl.thingStage < 7)
-        {
-            AddLockImage07.SetActive(true);
-        }
-        else
-        {
-            AddLockImage07.SetActive(false);
-        }
-        // 강철
-        if (DataCtrl.dataCtrl.thingStage < 8)
-        {
-            AddLockImage08.SetActive(true);
-        }
-        else
-        {
-            AddLockImage08.SetActive(false);
-        }
-        // 합금
-        if (DataCtrl.dataCtrl.thingStage < 9)
-        {
-            AddLockImage09.SetActive(true);
-        }
-        else
-        {
-            AddLockImage09.SetActive(false);
-        }
-        // 다이아몬드
-        if (DataCtrl.dataCtrl.thingStage < 10)
-        {
-            AddLockImage10.SetActive(true);
-        }
-        else
-        {
-            AddLockImage10.SetActive(false);
-        }
-        // 티타늄
-        if (DataCtrl.dataCtrl.thingStage < 11)
-        {
-            AddLockImage11.SetActive(true);
-        }
-        else
-        {
-            AddLockImage11.SetActive(false);
-        }
-        // 크롬강
-        if (DataCtrl.dataCtrl.thingStage < 12)
-        {
-            AddLockImage12.SetActive(true);
-        }
-        else
-        {
-            AddLockImage12.SetActive(false);
-        }
-        // 에네미타늄
-        if (DataCtrl.dataCtrl.thingStage < 13)
-        {
-            AddLockImage13.SetActive(true);
-        }
-        else
-        {
-            AddLockImage13.SetActive(false);
-        }
+        AddLockImage01.SetActive(DataCtrl.dataCtrl.thingStage < 1); // 나무젓가락
+        AddLockImage02.SetActive(DataCtrl.dataCtrl.thingStage < 2); // 각목
+        AddLockImage03.SetActive(DataCtrl.dataCtrl.thingStage < 3); // 대나무
+        AddLockImage04.SetActive(DataCtrl.dataCtrl.thingStage < 4); // 기왓장
+        AddLockImage05.SetActive(DataCtrl.dataCtrl.thingStage < 5); // 벽돌
+        AddLockImage06.SetActive(DataCtrl.dataCtrl.thingStage < 6); // 대리석
+        AddLockImage07.SetActive(DataCtrl.dataCtrl.thingStage < 7); // 화강암
+        AddLockImage08.SetActive(DataCtrl.dataCtrl.thingStage < 8); // 강철
+        AddLockImage09.SetActive(DataCtrl.dataCtrl.thingStage < 9); // 합금
+        AddLockImage10.SetActive(DataCtrl.dataCtrl.thingStage < 10); // 다이아몬드
+        AddLockImage11.SetActive(DataCtrl.dataCtrl.thingStage < 11); // 티타늄
+        AddLockImage12.SetActive(DataCtrl.dataCtrl.thingStage < 12); // 크롬강
+        AddLockImage13.SetActive(DataCtrl.dataCtrl.thingStage < 13); // 에네미타늄
 
-        // 베가의 운석
-        if (DataCtrl.dataCtrl.thingStage < 14)
-        {
-            AddUniLockImage01.SetActive(true);
-        }
-        else
-        {
-            AddUniLockImage01.SetActive(false);
-        }
-        // 외계인의 해골
-        if (DataCtrl.dataCtrl.thingStage < 15)
-        {
-            AddUniLockImage02.SetActive(true);
-        }
-        else
-        {
-            AddUniLockImage02.SetActive(false);
-        }
-        // 신비의 수정
-        if (DataCtrl.dataCtrl.thingStage < 16)
-        {
-            AddUniLockImage03.SetActive(true);
-        }
-        else
-        {
-            AddUniLockImage03.SetActive(false);
-        }
-        // 용의 잔해
-        if (DataCtrl.dataCtrl.thingStage < 17)
-        {
-            AddUniLockImage04.SetActive(true);
-        }
-        else
-        {
-            AddUniLockImage04.SetActive(false);
-        }
-        // 최강의 무기
-        if (DataCtrl.dataCtrl.thingStage < 18)
-        {
-            AddUniLockImage05.SetActive(true);
-        }
-        else
-        {
-            AddUniLockImage05.SetActive(false);
-        }
-        // 여의주
-        if (DataCtrl.dataCtrl.thingStage < 19)
-        {
-            AddUniLockImage06.SetActive(true);
-        }
-        else
-        {
-            AddUniLockImage06.SetActive(false);
-        }
-        // 우주전사의 장비
-        if (DataCtrl.dataCtrl.thingStage < 20)
-        {
-            AddUniLockImage07.SetActive(true);
-        }
-        else
-        {
-            AddUniLockImage07.SetActive(false);
-        }
-        // 모노리스
-        if (DataCtrl.dataCtrl.thingStage < 21)
-        {
-            AddUniLockImage08.SetActive(true);
-        }
-        else
-        {
-            AddUniLockImage08.SetActive(false);
-        }
-        // 우주대스타의 물건
-        if (DataCtrl.dataCtrl.thingStage < 22)
-        {
-            AddUniLockImage09.SetActive(true);
-        }
-        else
-        {
-            AddUniLockImage09.SetActive(false);
-        }
-        // 소행성
-        if (DataCtrl.dataCtrl.thingStage < 23)
-        {
-            AddUniLockImage10.SetActive(true);
-        }
-        else
-        {
-            AddUniLockImage10.SetActive(false);
-        }
-        // 행성
-        if (DataCtrl.dataCtrl.thingStage < 24)
-        {
-            AddUniLockImage11.SetActive(true);
-        }
-        else
-        {
-            AddUniLockImage11.SetActive(false);
-        }
-        // 별
-        if (DataCtrl.dataCtrl.thingStage < 25)
-        {
-            AddUniLockImage12.SetActive(true);
-        }
-        else
-        {
-            AddUniLockImage12.SetActive(false);
-        }
-        // 블랙홀
-        if (DataCtrl.dataCtrl.thingStage < 26)
-        {
-            AddUniLockImage13.SetActive(true);
-        }
-        else
-        {
-            AddUniLockImage13.SetActive(false);
-        }
+        AddUniLockImage01.SetActive(DataCtrl.dataCtrl.thingStage < 14); // 베가의 운석
+        AddUniLockImage02.SetActive(DataCtrl.dataCtrl.thingStage < 15); // 외계인의 해골
+        AddUniLockImage03.SetActive(DataCtrl.dataCtrl.thingStage < 16); // 신비의 수정
+        AddUniLockImage04.SetActive(DataCtrl.dataCtrl.thingStage < 17); // 용의 잔해
+        AddUniLockImage05.SetActive(DataCtrl.dataCtrl.thingStage < 18); // 최강의 무기
+        AddUniLockImage06.SetActive(DataCtrl.dataCtrl.thingStage < 19); // 여의주
+        AddUniLockImage07.SetActive(DataCtrl.dataCtrl.thingStage < 20); // 우주전사의 장비
+        AddUniLockImage08.SetActive(DataCtrl.dataCtrl.thingStage < 21); // 모노리스
+        AddUniLockImage09.SetActive(DataCtrl.dataCtrl.thingStage < 22); // 우주대스타의 물건
+        AddUniLockImage10.SetActive(DataCtrl.dataCtrl.thingStage < 23); // 소행성
+        AddUniLockImage11.SetActive(DataCtrl.dataCtrl.thingStage < 24); // 행성
+        AddUniLockImage12.SetActive(DataCtrl.dataCtrl.thingStage < 25); // 별
+        AddUniLockImage13.SetActive(DataCtrl.dataCtrl.thingStage < 26); // 블랙홀
 
-        // 메신의 축구화
-        if (DataCtrl.dataCtrl.thingStage < 27)
-        {
-            AddGodLockImage01.SetActive(true);
-        }
-        else
-        {
-            AddGodLockImage01.SetActive(false);
-        }
-        // 춤신의 모자
-        if (DataCtrl.dataCtrl.thingStage < 28)
-        {
-            AddGodLockImage02.SetActive(true);
-        }
-        else
-        {
-            AddGodLockImage02.SetActive(false);
-        }
-        // 투신의 이빨
-        if (DataCtrl.dataCtrl.thingStage < 29)
-        {
-            AddGodLockImage03.SetActive(true);
-        }
-        else
-        {
-            AddGodLockImage03.SetActive(false);
-        }
-        // 점프신의 혀
-        if (DataCtrl.dataCtrl.thingStage < 30)
-        {
-            AddGodLockImage04.SetActive(true);
-        }
-        else
-        {
-            AddGodLockImage04.SetActive(false);
-        }
-        // 투머치신의 글러브
-        if (DataCtrl.dataCtrl.thingStage < 31)
-        {
-            AddGodLockImage05.SetActive(true);
-        }
-        else
-        {
-            AddGodLockImage05.SetActive(false);
-        }
-        // 바둑신 2세의 돌
-        if (DataCtrl.dataCtrl.thingStage < 32)
-        {
-            AddGodLockImage06.SetActive(true);
-        }
-        else
-        {
-            AddGodLockImage06.SetActive(false);
-        }
-        // 쌍심신의 면도기
-        if (DataCtrl.dataCtrl.thingStage < 33)
-        {
-            AddGodLockImage07.SetActive(true);
-        }
-        else
-        {
-            AddGodLockImage07.SetActive(false);
-        }
-        // 유느님의 안경
-        if (DataCtrl.dataCtrl.thingStage < 34)
-        {
-            AddGodLockImage08.SetActive(true);
-        }
-        else
-        {
-            AddGodLockImage08.SetActive(false);
-        }
-        // 연느님의 피겨화
-        if (DataCtrl.dataCtrl.thingStage < 35)
-        {
-            AddGodLockImage09.SetActive(true);
-        }
-        else
-        {
-            AddGodLockImage09.SetActive(false);
-        }
-        // 치느님의 날개
-        if (DataCtrl.dataCtrl.thingStage < 36)
-        {
-            AddGodLockImage10.SetActive(true);
-        }
-        else
-        {
-            AddGodLockImage10.SetActive(false);
-        }
+        AddGodLockImage01.SetActive(DataCtrl.dataCtrl.thingStage < 27); // 메신의 축구화
+        AddGodLockImage02.SetActive(DataCtrl.dataCtrl.thingStage < 28); // 춤신의 모자
+        AddGodLockImage03.SetActive(DataCtrl.dataCtrl.thingStage < 29); // 투신의 이빨
+        AddGodLockImage04.SetActive(DataCtrl.dataCtrl.thingStage < 30); // 점프신의 혀
+        AddGodLockImage05.SetActive(DataCtrl.dataCtrl.thingStage < 31); // 투머치신의 글러브
+        AddGodLockImage06.SetActive(DataCtrl.dataCtrl.thingStage < 32); // 바둑신 2세의 돌
+        AddGodLockImage07.SetActive(DataCtrl.dataCtrl.thingStage < 33); // 쌍심신의 면도기
+        AddGodLockImage08.SetActive(DataCtrl.dataCtrl.thingStage < 34); // 유느님의 안경
+        AddGodLockImage09.SetActive(DataCtrl.dataCtrl.thingStage < 35); // 연느님의 피겨화
+        AddGodLockImage10.SetActive(DataCtrl.dataCtrl.thingStage < 36); // 치느님의 날개
     }
 
     private void DownLockImageOnOff() // 잠금일때 아래 단계 버튼이 안 보이게
     {
-        // 베가의 운석
-        if (DataCtrl.dataCtrl.thingStage < 14)
-        {
-            AddUniDownLockImage01.SetActive(true);
-        }
-        else
-        {
-            AddUniDownLockImage01.SetActive(false);
-        }
-        // 외계인의 해골
-        if (DataCtrl.dataCtrl.thingStage < 15)
-        {
-            AddUniDownLockImage02.SetActive(true);
-        }
-        else
-        {
-            AddUniDownLockImage02.SetActive(false);
-        }
-        // 신비의 수정
-        if (DataCtrl.dataCtrl.thingStage < 16)
-        {
-            AddUniDownLockImage03.SetActive(true);
-        }
-        else
-        {
-            AddUniDownLockImage03.SetActive(false);
-        }
-        // 용의 잔해
-        if (DataCtrl.dataCtrl.thingStage < 17)
-        {
-            AddUniDownLockImage04.SetActive(true);
-        }
-        else
-        {
-            AddUniDownLockImage04.SetActive(false);
-        }
-        // 최강의 무기
-        if (DataCtrl.dataCtrl.thingStage < 18)
-        {
-            AddUniDownLockImage05.SetActive(true);
-        }
-        else
-        {
-            AddUniDownLockImage05.SetActive(false);
-        }
-        // 여의주
-        if (DataCtrl.dataCtrl.thingStage < 19)
-        {
-            AddUniDownLockImage06.SetActive(true);
-        }
-        else
-        {
-            AddUniDownLockImage06.SetActive(false);
-        }
-        // 우주전사의 장비
-        if (DataCtrl.dataCtrl.thingStage < 20)
-        {
-            AddUniDownLockImage07.SetActive(true);
-        }
-        else
-        {
-            AddUniDownLockImage07.SetActive(false);
-        }
-        // 모노리스
-        if (DataCtrl.dataCtrl.thingStage < 21)
-        {
-            AddUniDownLockImage08.SetActive(true);
-        }
-        else
-        {
-            AddUniDownLockImage08.SetActive(false);
-        }
-        // 우주대스타의 물건
-        if (DataCtrl.dataCtrl.thingStage < 22)
-        {
-            AddUniDownLockImage09.SetActive(true);
-        }
-        else
-        {
-            AddUniDownLockImage09.SetActive(false);
-        }
-        // 소행성
-        if (DataCtrl.dataCtrl.thingStage < 23)
-        {
-            AddUniDownLockImage10.SetActive(true);
-        }
-        else
-        {
-            AddUniDownLockImage10.SetActive(false);
-        }
-        // 행성
-        if (DataCtrl.dataCtrl.thingStage < 24)
-        {
-            AddUniDownLockImage11.SetActive(true);
-        }
-        else
-        {
-            AddUniDownLockImage11.SetActive(false);
-        }
-        // 별
-        if (DataCtrl.dataCtrl.thingStage < 25)
-        {
-            AddUniDownLockImage12.SetActive(true);
-        }
-        else
-        {
-            AddUniDownLockImage12.SetActive(false);
-        }
-        // 블랙홀
-        if (DataCtrl.dataCtrl.thingStage < 26)
-        {
-            AddUniDownLockImage13.SetActive(true);
-        }
-        else
-        {
-            AddUniDownLockImage13.SetActive(false);
-        }
+        AddUniDownLockImage01.SetActive(DataCtrl.dataCtrl.thingStage < 14); // 베가의 운석
+        AddUniDownLockImage02.SetActive(DataCtrl.dataCtrl.thingStage < 15); // 외계인의 해골
+        AddUniDownLockImage03.SetActive(DataCtrl.dataCtrl.thingStage < 16); // 신비의 수정
+        AddUniDownLockImage04.SetActive(DataCtrl.dataCtrl.thingStage < 17); // 용의 잔해
+        AddUniDownLockImage05.SetActive(DataCtrl.dataCtrl.thingStage < 18); // 최강의 무기
+        AddUniDownLockImage06.SetActive(DataCtrl.dataCtrl.thingStage < 19); // 여의주
+        AddUniDownLockImage07.SetActive(DataCtrl.dataCtrl.thingStage < 20); // 우주전사의 장비
+        AddUniDownLockImage08.SetActive(DataCtrl.dataCtrl.thingStage < 21); // 모노리스
+        AddUniDownLockImage09.SetActive(DataCtrl.dataCtrl.thingStage < 22); // 우주대스타의 물건
+        AddUniDownLockImage10.SetActive(DataCtrl.dataCtrl.thingStage < 23); // 소행성
+        AddUniDownLockImage11.SetActive(DataCtrl.dataCtrl.thingStage < 24); // 행성
+        AddUniDownLockImage12.SetActive(DataCtrl.dataCtrl.thingStage < 25); // 별
+        AddUniDownLockImage13.SetActive(DataCtrl.dataCtrl.thingStage < 26); // 블랙홀
 
-        // 메신의 축구화
-        if (DataCtrl.dataCtrl.thingStage < 27)
-        {
-            AddGodDownLockImage01.SetActive(true);
-        }
-        else
-        {
-            AddGodDownLockImage01.SetActive(false);
-        }
-        // 춤신의 모자
-        if (DataCtrl.dataCtrl.thingStage < 28)
-        {
-            AddGodDownLockImage02.SetActive(true);
-        }
-        else
-        {
-            AddGodDownLockImage02.SetActive(false);
-        }
-        // 투신의 이빨
-        if (DataCtrl.dataCtrl.thingStage < 29)
-        {
-            AddGodDownLockImage03.SetActive(true);
-        }
-        else
-        {
-            AddGodDownLockImage03.SetActive(false);
-        }
-        // 점프신의 혀
-        if (DataCtrl.dataCtrl.thingStage < 30)
-        {
-            AddGodDownLockImage04.SetActive(true);
-        }
-        else
-        {
-            AddGodDownLockImage04.SetActive(false);
-        }
-        // 투머치신의 글러브
-        if (DataCtrl.dataCtrl.thingStage < 31)
-        {
-            AddGodDownLockImage05.SetActive(true);
-        }
-        else
-        {
-            AddGodDownLockImage05.SetActive(false);
-        }
-        // 바둑신 2세의 돌
-        if (DataCtrl.dataCtrl.thingStage < 32)
-        {
-            AddGodDownLockImage06.SetActive(true);
-        }
-        else
-        {
-            AddGodDownLockImage06.SetActive(false);
-        }
-        // 쌍심신의 면도기
-        if (DataCtrl.dataCtrl.thingStage < 33)
-        {
-            AddGodDownLockImage07.SetActive(true);
-        }
-        else
-        {
-            AddGodDownLockImage07.SetActive(false);
-        }
-        // 유느님의 안경
-        if (DataCtrl.dataCtrl.thingStage < 34)
-        {
-            AddGodDownLockImage08.SetActive(true);
-        }
-        else
-        {
-            AddGodDownLockImage08.SetActive(false);
-        }
-        // 연느님의 피겨화
-        if (DataCtrl.dataCtrl.thingStage < 35)
-        {
-            AddGodDownLockImage09.SetActive(true);
-        }
-        else
-        {
-            AddGodDownLockImage09.SetActive(false);
-        }
-        // 치느님의 날개
-        if (DataCtrl.dataCtrl.thingStage < 36)
-        {
-            AddGodDownLockImage10.SetActive(true);
-        }
-        else
-        {
-            AddGodDownLockImage10.SetActive(false);
-        }
+        AddGodDownLockImage01.SetActive(DataCtrl.dataCtrl.thingStage < 27); // 메신의 축구화
+        AddGodDownLockImage02.SetActive(DataCtrl.dataCtrl.thingStage < 28); // 춤신의 모자
+        AddGodDownLockImage03.SetActive(DataCtrl.dataCtrl.thingStage < 29); // 투신의 이빨
+        AddGodDownLockImage04.SetActive(DataCtrl.dataCtrl.thingStage < 30); // 점프신의 혀
+        AddGodDownLockImage05.SetActive(DataCtrl.dataCtrl.thingStage < 31); // 투머치신의 글러브
+        AddGodDownLockImage06.SetActive(DataCtrl.dataCtrl.thingStage < 32); // 바둑신 2세의 돌
+        AddGodDownLockImage07.SetActive(DataCtrl.dataCtrl.thingStage < 33); // 쌍심신의 면도기
+        AddGodDownLockImage08.SetActive(DataCtrl.dataCtrl.thingStage < 34); // 유느님의 안경
+        AddGodDownLockImage09.SetActive(DataCtrl.dataCtrl.thingStage < 35); // 연느님의 피겨화
+        AddGodDownLockImage10.SetActive(DataCtrl.dataCtrl.thingStage < 36); // 치느님의 날개
     }
 }
