@@ -37,6 +37,8 @@ public abstract class Play : IDisposable
 
     protected string Text(string field) { return ((Text)player.Value(field)).text; }
     protected bool On(string field) { return ((GameObject)player.Value(field)).activeSelf; }
+    /// <summary>The text of the game's message box (ChallangeMananger.Message).</summary>
+    protected string Message() { return ((GameObject)player.Value("ChallangeMananger.Message")).GetComponentInChildren<Text>().text; }
 
     public void Dispose() { Directory.Delete(folder, true); }
 }

@@ -7,8 +7,6 @@ using Xunit;
 /// <summary>Random box, meditation, achievements, gem shop, shop tabs, backgrounds and the bottom menus.</summary>
 public class RewardShopTests : Play
 {
-    string Message() { return ((GameObject)player.Value("ChallangeMananger.Message")).GetComponentInChildren<Text>().text; }
-
     /// <summary>Breaks a chopstick that always drops a box and taps the box; the amount its reward panel shows.</summary>
     double OpenBox()
     {

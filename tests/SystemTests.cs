@@ -8,8 +8,6 @@ using Xunit;
 /// <summary>Options, player info, old saves' repair, cloud save, Google Play, banner, exit and saved progress.</summary>
 public class SystemTests : Play
 {
-    string Message() { return ((GameObject)player.Value("ChallangeMananger.Message")).GetComponentInChildren<Text>().text; }
-
     /// <summary>Quits with the saved data kept and starts the game again on the same file.</summary>
     void Restart()
     {

@@ -5,8 +5,6 @@ using Xunit;
 
 public class TapUpgradeTests : Play
 {
-    GameObject Message { get { return (GameObject)player.Value("ChallangeMananger.Message"); } }
-
     // #2 Tap to break
     [Fact]
     public void TapsBreakTheThingForItsReward()
@@ -165,10 +163,10 @@ public class TapUpgradeTests : Play
         foreach (string button in buttons)
         {
             Do("wait 1.5");
-            Assert.False(Message.activeSelf);
+            Assert.False(On("ChallangeMananger.Message"));
             Do(button);
-            Assert.True(Message.activeSelf, button);
-            Assert.Equal("Lack of money", Message.GetComponent<Text>().text);
+            Assert.True(On("ChallangeMananger.Message"), button);
+            Assert.Equal("Lack of money", Message());
         }
         Assert.Equal(999, Data.gold);
         Assert.Equal(1, Data.power);
@@ -186,7 +184,7 @@ public class TapUpgradeTests : Play
         Do("wait 1.5", "AddPower.PurchaseCriticalPercentageUpgrade", "x10x100Upgrade.CriticalPercentagex10Btn", "x10x100Upgrade.CriticalPercentagex100Btn");
         Assert.Equal(1000, Data.criticalPercentage);
         Assert.Equal(100000000, Data.gold);
-        Assert.False(Message.activeSelf);
+        Assert.False(On("ChallangeMananger.Message"));
     }
 
     [Fact]
@@ -243,13 +241,13 @@ public class TapUpgradeTests : Play
         Data.skillUpgradeCost = 200;
         Data.gem = 1000;
         Do("HandUpgrade.PurchaseSkillBreak");
-        Assert.Equal("Available after 100 times of totla combo", Message.GetComponent<Text>().text);
+        Assert.Equal("Available after 100 times of totla combo", Message());
 
         Data.comboCountSum = 100;
         Data.gem = 199;
         Do("wait 1.5", "HandUpgrade.PurchaseSkillBreak");
-        Assert.True(Message.activeSelf);
-        Assert.Equal("Lack of gem", Message.GetComponent<Text>().text);
+        Assert.True(On("ChallangeMananger.Message"));
+        Assert.Equal("Lack of gem", Message());
         Assert.Equal(1, Data.skillLv);
         Assert.Equal(199, Data.gem);
 
@@ -272,7 +270,7 @@ public class TapUpgradeTests : Play
         Assert.Equal(0.9f, Data.speed, 4);
 
         Do("SpeedUpgrade.PurchaseSpeed");
-        Assert.Equal("Lack of gem", Message.GetComponent<Text>().text);
+        Assert.Equal("Lack of gem", Message());
         Assert.Equal(2, Data.speedLv);
         Assert.Equal(5, Data.gem);
     }
@@ -288,6 +286,6 @@ public class TapUpgradeTests : Play
         Assert.Equal(10, Data.speedLv);
         Assert.Equal(910, Data.gem);
         Assert.Equal("Minimal Delay", Text("SpeedUpgrade.SpeedBtnText"));
-        Assert.False(Message.activeSelf);
+        Assert.False(On("ChallangeMananger.Message"));
     }
 }

@@ -5,7 +5,6 @@ using Xunit;
 
 public class ThingChallengeTests : Play
 {
-    string Message() { return ((GameObject)player.Value("ChallangeMananger.Message")).GetComponentInChildren<Text>().text; }
     string TextOn(string field) { return ((GameObject)player.Value(field)).GetComponent<Text>().text; }
 
     // Breaks the challenge's chopstick ten times (each tap breaks it); the clear panel then shows.
