@@ -125,8 +125,8 @@ public class ThingChallengeTests : Play
         Data.buffAutoKind = 4; Data.isSkillPurchased = 1; Data.skillLv = 1;
         PlayerPrefs.Save();
         player.Start();
-        Do("wait 1");
-        Assert.True(Data.gold >= 5);
+        Do("wait 1.1");
+        Assert.Equal(4, Data.gold);
 
         Do("down SkillBreak", "wait 0.5");
         double held = Data.gold;
@@ -135,6 +135,14 @@ public class ThingChallengeTests : Play
 
         Do("up SkillBreak", "wait 1");
         Assert.True(Data.gold > held);
+
+        // a timed auto buff counts down each second and then ends
+        Data.buffAutoKind = 1; Data.buffAutoTime = 2;
+        Do("BuffBtnManager.IsBuffAutoCheck", "wait 2.1");
+        Assert.Equal(0, Data.buffAutoKind);
+        held = Data.gold;
+        Do("wait 1");
+        Assert.Equal(held, Data.gold);
     }
 
     [Fact]

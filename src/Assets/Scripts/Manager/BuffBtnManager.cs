@@ -55,14 +55,24 @@ public class BuffBtnManager : MonoBehaviour
         DataCtrl.dataCtrl.BuffPower = 1;
     }
 
-    // 자동 버프 동안 화면 자동 터치
+    // 자동 버프 동안 화면 자동 터치 (1초에 4번), 시간제 자동 버프(1~3)는 1초씩 감소, 끝나면 자동 터치 끝
     IEnumerator AutoClick()
     {
-        yield return new WaitForSeconds(0.1f);
+        int tapCount = 0;
         while (DataCtrl.dataCtrl.buffAutoKind > 0)
         {
+            yield return new WaitForSeconds(0.25f);
+            if (++tapCount % 4 == 0 && DataCtrl.dataCtrl.buffAutoKind < 4)
+            {
+                DataCtrl.dataCtrl.buffAutoTime -= 1;
+                if (DataCtrl.dataCtrl.buffAutoTime <= 0)
+                {
+                    DataCtrl.dataCtrl.buffAutoKind = 0;
+                    buffAutoNum = 0;
+                    yield break;
+                }
+            }
             ClickScreen.clickScreen.ScreenClick();
-            yield return new WaitForSeconds(0.1f);
         }
     }
 }
