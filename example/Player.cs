@@ -6,6 +6,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using GoogleMobileAds.Api;
 using UnityEngine;
 using UnityEngine.EventSystems;
 using UnityEngine.UI;
@@ -16,6 +17,7 @@ public class Player
     readonly TextWriter output;
     readonly Dictionary<string, string> texts = new Dictionary<string, string>();
     readonly Dictionary<string, bool> active = new Dictionary<string, bool>();
+    bool bannerShown;
 
     public Player(TextWriter output) { this.output = output; }
 
@@ -59,10 +61,18 @@ public class Player
                 MonoBehaviour handler = Script(rest);
                 if (handler == null) return true;
                 if (verb == "down") ((IPointerDownHandler)handler).OnPointerDown(new PointerEventData(null));
-                else ((IPointerUpHandler)handler).OnPointerUp(new PointerEventData(null));
+                else Release(rest, handler);
                 Frames(1);
                 break;
             case "tap":
+                MonoBehaviour pressed;
+                if (Scene.Components.TryGetValue(rest, out pressed) && pressed is IPointerDownHandler)
+                {
+                    ((IPointerDownHandler)pressed).OnPointerDown(new PointerEventData(null));
+                    Release(rest, pressed);
+                    Frames(1);
+                    break;
+                }
                 GameObject target = Engine.Objects.FirstOrDefault(g => g.activeInHierarchy && g.GetComponent(Type.GetType(rest + ", Game") ?? typeof(void)) != null);
                 if (target == null) { Say("nothing to tap: " + rest); return true; }
                 target.SendMessage("OnMouseDown");
@@ -75,7 +85,8 @@ public class Player
                 break;
             case "show":
                 object value = Value(rest);
-                Say(rest + " = " + (value is Text ? ((Text)value).text : value is GameObject ? (((GameObject)value).activeSelf ? "on" : "off") : value));
+                GameObject shown = value as GameObject;
+                Say(rest + " = " + (value is Text ? ((Text)value).text : shown != null ? (shown.activeSelf ? "on" : "off") + " at " + shown.transform.position : value));
                 return true;
             default:
                 Press(verb, rest);
@@ -85,6 +96,14 @@ public class Player
         Report();
         if (Engine.QuitRequested) PlayerPrefs.Save();
         return !Engine.QuitRequested;
+    }
+
+    /// <summary>The pointer let go, then the click of the button that carries the handler, as Unity sends them.</summary>
+    void Release(string name, MonoBehaviour handler)
+    {
+        ((IPointerUpHandler)handler).OnPointerUp(new PointerEventData(null));
+        string click;
+        if (Scene.Clicks.TryGetValue(name, out click)) Press(click, "");
     }
 
     /// <summary>A button's OnClick: calls that public method of the scene's script.</summary>
@@ -145,6 +164,9 @@ public class Player
             Say("sound " + (Scene.Labels.TryGetValue(sound.gameObject, out label) ? label : sound.name));
         }
         foreach (string url in Engine.OpenedUrls) Say("page " + url);
+        bool banner = BannerView.Current != null && BannerView.Current.IsShown;
+        if (banner != bannerShown) Say(banner ? "banner on at the " + BannerView.Current.Position.ToString().ToLowerInvariant() : "banner off");
+        bannerShown = banner;
         foreach (string error in Engine.Errors) Say("error " + error.Split('\n')[0]);
         Engine.SoundsStarted.Clear(); Engine.OpenedUrls.Clear(); Engine.Errors.Clear();
         if (Engine.QuitRequested) Say("quit");

@@ -24,9 +24,11 @@ public static class Scene
     };
     static readonly string[] Shaken = { "ShakingCamera", "BGImage", "PlayerAni" };
     // Prefabs: what the game instantiates (the broken parts are ClickScreen's *01/*02 and single-part fields).
-    static readonly Regex Prefabs = new Regex("^(GoldObject|GemObject|RandomBox|RewardText|DamageText|Chopstick|Tile|Titanium|Chromsteel|\\w+0[12])$");
+    static readonly Regex Prefabs = new Regex("^\\w+\\.(GoldObject|GemObject|RandomBox|RewardText|DamageText)$|^ClickScreen\\.(Chopstick|Tile|Titanium|Chromsteel|\\w+0[12])$");
     // Objects that the editor's scene keeps switched off until the game shows them.
-    static readonly Regex Hidden = new Regex("^(?!UI)\\w*Panel$|^GoldBarModeDataManager$");
+    static readonly Regex Hidden = new Regex("^(?!UI)\\w*Panel$|^GoldBarModeDataManager$|^CheatBtns$");
+    /// <summary>The screen: SkillBreak's pointer handlers sit on the button whose OnClick is ClickScreen.ScreenClick.</summary>
+    public static readonly Dictionary<string, string> Clicks = new Dictionary<string, string> { { "SkillBreak", "ClickScreen.ScreenClick" } };
     static readonly Type[] Parts = { typeof(Text), typeof(Image), typeof(Slider), typeof(ScrollRect), typeof(Animator), typeof(Rigidbody) };
 
     public static readonly Dictionary<string, MonoBehaviour> Components = new Dictionary<string, MonoBehaviour>();
@@ -70,8 +72,11 @@ public static class Scene
         GameObject g;
         Type holder;
         string label = owner + "." + field;
-        // Texts that two scripts write under one name are two objects: LanguageManager's captions, the background purchase dialog's cost
-        if ((owner == "LanguageManager" || label == "BgSkinPanelManager.GemText") && type == typeof(Text)) field = label;
+        // Texts that two scripts write under one name are two objects: LanguageManager's captions, the background purchase dialog's cost;
+        // so are each upgrade script's own lock images
+        if ((owner == "LanguageManager" || label == "BgSkinPanelManager.GemText") && type == typeof(Text) || field.StartsWith("LockImage")) field = label;
+        // the destroy count that a challenge hides is the main screen's counter
+        if (label == "ChallangeMananger.DestroyCountText") { field = "DestroyCountUI"; label = "ClickScreen.DestroyCountUI"; }
         if (field == "ThingKindText") field = "RandomBox"; // the kind label that ClickScreen writes is the random box prefab's Text
         if (Holders.TryGetValue(field, out holder)) g = Named[holder.Name];
         else if (!Named.TryGetValue(field, out g))
@@ -79,7 +84,7 @@ public static class Scene
             g = new GameObject(field, typeof(RectTransform));
             foreach (Type part in Parts) g.AddComponent(part);
             if (Shaken.Contains(field)) g.AddComponent<CameraShake>();
-            if (Prefabs.IsMatch(field)) Engine.Prefab(g);
+            if (Prefabs.IsMatch(owner + "." + field)) Engine.Prefab(g);
             if (Hidden.IsMatch(field)) g.SetActive(false);
             if (field == "FeverSlider") g.GetComponent<Slider>().maxValue = 100f; // the fever gauge runs to 100 (ClickScreen.IsFever)
             Named[field] = g;

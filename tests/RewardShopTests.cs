@@ -165,13 +165,12 @@ public class RewardShopTests : Play
         Assert.True(On("AchiveManager.UniverseThingAchiveList"));
         Assert.False(On("AchiveManager.EarthThingAchiveList") || On("AchiveManager.GodThingAchiveList"));
 
-        Do("AchiveManager.RewardPower");
+        Assert.Contains("AchiveManager.AchieveText02: Achieve Power Lv.20", Do("AchiveManager.RewardPower"));
         Assert.Equal(2, Data.AchivePowerLvLong);
         Assert.Equal(0, Data.gem);
         Do("wait 3");
         Assert.Equal(10, Data.gem);
         Assert.Equal("10", Text("GemManager.GemText"));
-        Assert.Equal("Achieve Power Lv.20", Text("AchiveManager.AchieveText02"));
         Do("AchiveManager.AchivePanelOnOff");
         Assert.False(On("AchiveManager.AchivePanel"));
     }

@@ -141,6 +141,7 @@ public class SystemTests : Play
     [Fact]
     public void CheatButtonShowsAndHidesTheCheatPanel()
     {
+        Assert.False(On("OptionCntl.CheatBtns"));
         Do("OptionCntl.CheatBtnOnOff");
         Assert.True(On("OptionCntl.CheatBtns"));
         Do("OptionCntl.CheatBtnOnOff");
@@ -308,13 +309,10 @@ public class SystemTests : Play
     [Fact]
     public void SignedInPlayerSeesAchievementsAndLeaderboardPages()
     {
-        PlayGamesPlatform.LastPageShown = null;
         Restart();
         Assert.Equal("Signing in to Google Play services", Message());
-        Do("ShowGooglePlayServiceUI.ShowAchivementUI");
-        Assert.Equal("achievements", PlayGamesPlatform.LastPageShown);
-        Do("ShowGooglePlayServiceUI.ShowRainkingUI");
-        Assert.Equal("leaderboard", PlayGamesPlatform.LastPageShown);
+        Assert.Contains("page Google Play achievements", Do("ShowGooglePlayServiceUI.ShowAchivementUI"));
+        Assert.Contains("page Google Play leaderboard", Do("ShowGooglePlayServiceUI.ShowRainkingUI"));
     }
 
     [Fact]
@@ -323,13 +321,11 @@ public class SystemTests : Play
         try
         {
             PlayGamesPlatform.SignInSucceeds = false;
-            PlayGamesPlatform.LastPageShown = null;
             Restart();
             Assert.Equal("Google Play Service login failed", Message());
-            Do("ShowGooglePlayServiceUI.ShowAchivementUI");
+            Assert.DoesNotContain("page ", Do("ShowGooglePlayServiceUI.ShowAchivementUI"));
             Assert.Equal("Available after login to Google Play Service", Message());
-            Do("ShowGooglePlayServiceUI.ShowRainkingUI");
-            Assert.Null(PlayGamesPlatform.LastPageShown);
+            Assert.DoesNotContain("page ", Do("ShowGooglePlayServiceUI.ShowRainkingUI"));
         }
         finally { PlayGamesPlatform.SignInSucceeds = true; }
     }
@@ -338,12 +334,15 @@ public class SystemTests : Play
     [Fact]
     public void BannerShowsAtTheBottomAndPanelsMoveUpUnlessAdsWereBoughtOff()
     {
+        Assert.Contains("banner on at the bottom", screen.ToString());
         Assert.True(BannerView.Current.IsShown);
         foreach (string panel in new[] { "UIPanel", "BottomBtns", "CallIcons", "Panels" })
             Assert.Equal(88f, ((GameObject)player.Value("BannerManager." + panel)).transform.localPosition.y);
+        Assert.Contains("BannerManager.Panels = on at (0.00, 88.00, 0.00)", Do("show BannerManager.Panels"));
 
         Data.AllAds = 1;
         Restart();
+        Assert.Contains("banner off", screen.ToString());
         Assert.False(BannerView.Current.IsShown);
         foreach (string panel in new[] { "UIPanel", "BottomBtns", "CallIcons", "Panels" })
             Assert.Equal(0f, ((GameObject)player.Value("BannerManager." + panel)).transform.localPosition.y);

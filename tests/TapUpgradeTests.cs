@@ -13,7 +13,7 @@ public class TapUpgradeTests : Play
         Data.power = 4;
         Data.criticalPercentage = 0;
 
-        Do("ClickScreen.ScreenClick", "wait 0.2");
+        Do("tap SkillBreak", "wait 0.2");
         Assert.Equal("4/10", Text("ClickScreen.HpText"));
         Assert.Equal("4", Text("ClickScreen.goldText"));
         Assert.Equal("99/100 (+1/sec)", Text("ClickScreen.HandHpText"));
@@ -217,7 +217,8 @@ public class TapUpgradeTests : Play
     {
         Data.gold = 2000;
         Data.gem = 100;
-        Do("HandUpgrade.PurchaseHandHp");
+        Assert.Contains("HandUpgrade.LockImage02 off", Do("wait 0.1"));
+        Assert.Contains("HandUpgrade.LockImage02 on", Do("HandUpgrade.PurchaseHandHp"));
         Assert.Equal("HP LV.2", Text("HandUpgrade.HandHpLvText"));
         Assert.Equal("2,000", Text("HandUpgrade.HandHPBtnText"));
         Assert.Equal("100/110 (+1/sec)", Text("ClickScreen.HandHpText"));

@@ -19,7 +19,10 @@ public class ThingChallengeTests : Play
     {
         Data.thingStage = 2;
         Data.chopstickCount = 100; Data.ThingCount = 100;
-        Do("PanelOnOffManager.ThingUpgradeBtn", "ThingUpgrade.PurchaseChopStickUpgrade", "wait 0.1");
+        string shown = Do("PanelOnOffManager.ThingUpgradeBtn", "ThingUpgrade.PurchaseChopStickUpgrade", "wait 0.1");
+        Assert.Contains("ThingUpgrade.LockImage01 off", shown);
+        Assert.Contains("ThingUpgrade.LockImageText02: Unlock: Lumber Breaking King", shown);
+        Assert.DoesNotContain("HandUpgrade.", shown);
         Assert.Equal(2, Data.ChopstickLv);
         Assert.Equal("0/20", Text("ClickScreen.HpText"));
         Assert.Equal("chopstick02", ((Image)player.Value("ClickScreen.Thing")).sprite.name);
@@ -93,7 +96,7 @@ public class ThingChallengeTests : Play
         Data.isSkillPurchased = 1; Data.skillLv = 1;
         Data.criticalPercentage = -1;
         // the gauge climbs from 1 to 10 in 45 frames after the 0.3 s wait; it is green (>= 9) on the 45th
-        Do("down SkillBreak", "wait 0.75", "up SkillBreak", "ClickScreen.ScreenClick");
+        Do("down SkillBreak", "wait 0.75", "up SkillBreak");
         Assert.Equal(1, Data.comboCount);
         Assert.Equal("<color=#00FF00FF>Power x5</color>", Text("SkillBreak.SkillDamageText"));
         Assert.Equal("5/10", Text("ClickScreen.HpText"));
@@ -104,7 +107,7 @@ public class ThingChallengeTests : Play
     {
         Data.isSkillPurchased = 1; Data.skillLv = 1; Data.comboCount = 3;
         Data.criticalPercentage = -1;
-        Do("down SkillBreak", "wait 0.4", "up SkillBreak", "ClickScreen.ScreenClick");
+        Do("down SkillBreak", "wait 0.4", "up SkillBreak");
         Assert.Equal(0, Data.comboCount);
         Assert.Equal("1/10", Text("ClickScreen.HpText"));
         Assert.StartsWith("66/100", Text("ClickScreen.HandHpText"));
@@ -149,7 +152,7 @@ public class ThingChallengeTests : Play
     public void ChallengeClearPaysTenTimesTheRewardAndUnlocksTheNextThing()
     {
         Data.power = 1000;
-        Do("ChallangeMananger.ChallangeOn");
+        Assert.Contains("ClickScreen.DestroyCountUI off", Do("ChallangeMananger.ChallangeOn"));
         Assert.True(On("ChallangeMananger.ChllangeStartPanel"));
         Assert.Equal("Break Wooden Chopstick\nwith in 30 sec!", Text("ChallangeMananger.StartText"));
         Assert.Equal("Give Up", Text("ChallangeMananger.ChallangeText"));

@@ -1,7 +1,8 @@
 // Stand-in for Google Play Games services (the GooglePlayGames plugin): sign-in, the achievements page
 // and the leaderboard page. Nothing is reached: sign-in succeeds unless a test sets SignInSucceeds to false,
-// and the page last asked for is kept in LastPageShown ("achievements" or "leaderboard").
+// and the page asked for is told as a page opened (Engine.OpenedUrls).
 using System;
+using UnityEngine;
 
 namespace GooglePlayGames
 {
@@ -11,8 +12,6 @@ namespace GooglePlayGames
 
         /// <summary>The result that the next sign-in gives.</summary>
         public static bool SignInSucceeds = true;
-        /// <summary>The page last asked for, or null.</summary>
-        public static string LastPageShown;
 
         bool authenticated;
 
@@ -24,8 +23,8 @@ namespace GooglePlayGames
 
         public bool IsAuthenticated() { return authenticated; }
 
-        public void ShowAchievementsUI() { LastPageShown = "achievements"; }
+        public void ShowAchievementsUI() { Engine.OpenedUrls.Add("Google Play achievements"); }
 
-        public void ShowLeaderboardUI() { LastPageShown = "leaderboard"; }
+        public void ShowLeaderboardUI() { Engine.OpenedUrls.Add("Google Play leaderboard"); }
     }
 }

@@ -30,7 +30,7 @@ namespace UnityEngine
         public static Action SceneBuilder;
         /// <summary>Errors that scripts threw (Unity logs them and goes on).</summary>
         public static readonly List<string> Errors = new List<string>();
-        /// <summary>Pages the game opened with Application.OpenURL.</summary>
+        /// <summary>Pages the game opened: Application.OpenURL, and the pages Google Play shows.</summary>
         public static readonly List<string> OpenedUrls = new List<string>();
         /// <summary>AudioSources that started playing.</summary>
         public static readonly List<AudioSource> SoundsStarted = new List<AudioSource>();
