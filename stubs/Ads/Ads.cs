@@ -50,11 +50,10 @@ namespace GoogleMobileAds.Api
     public class BannerView
     {
         public static BannerView Current { get; private set; }
-        public bool IsLoaded { get; private set; }
         public bool IsShown { get; private set; }
         public AdPosition Position { get; private set; }
         public BannerView(string adUnitId, AdSize size, AdPosition position) { Current = this; Position = position; }
-        public void LoadAd(AdRequest request) { IsLoaded = true; }
+        public void LoadAd(AdRequest request) { }
         public void Show() { IsShown = true; }
         public void Hide() { IsShown = false; }
     }

@@ -24,7 +24,6 @@ namespace UnityEngine
         static readonly List<KeyValuePair<Object, float>> pendingDestroy = new List<KeyValuePair<Object, float>>();
         static readonly Dictionary<string, MethodInfo> methods = new Dictionary<string, MethodInfo>();
         static bool loading, sceneLoadPending;
-        static int frame;
 
         /// <summary>Builds the scene again when the game calls SceneManager.LoadScene.</summary>
         public static Action SceneBuilder;
@@ -68,7 +67,6 @@ namespace UnityEngine
         /// <summary>One frame of the player loop.</summary>
         public static void Frame(float deltaTime)
         {
-            frame++;
             Time.deltaTime = deltaTime;
             Time.time += deltaTime;
             foreach (MonoBehaviour b in LiveBehaviours())
@@ -240,7 +238,7 @@ namespace UnityEngine
             StopCoroutines(co => co.owner == c);
         }
 
-        internal static T Clone<T>(T original, Transform parent) where T : Object
+        internal static T Clone<T>(T original) where T : Object
         {
             GameObject source = GameObjectOf(original);
             Dictionary<Object, Object> map = new Dictionary<Object, Object>(ReferenceEqualityComparer.Instance);
@@ -249,8 +247,7 @@ namespace UnityEngine
             GameObject copy = CloneTree(source, map);
             copy.name = source.name + "(Clone)";
             foreach (Component c in map.Values.OfType<Component>()) Remap(c, map);
-            if (parent != null) copy.transform.SetParent(parent, false);
-            else copy.transform.localPosition = source.transform.position;
+            copy.transform.localPosition = source.transform.position;
             loading = wasLoading;
             foreach (GameObject g in copy.transform.Subtree()) if (g.activeInHierarchy) Activate(g);
             return (T)map[original];
@@ -263,7 +260,6 @@ namespace UnityEngine
             copy.active = source.active;
             copy.transform.localPosition = source.transform.localPosition;
             copy.transform.localScale = source.transform.localScale;
-            copy.transform.rotation = source.transform.rotation;
             map[source] = copy;
             map[source.transform] = copy.transform;
             foreach (Component c in source.components.Where(c => !(c is Transform) && !c.destroyed))

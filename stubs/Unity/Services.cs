@@ -50,7 +50,6 @@ namespace UnityEngine
         public static void SetFloat(string key, float value) { Set(key, new Dictionary<string, float> { { "f", value } }); }
         public static void SetString(string key, string value) { Set(key, value); }
 
-        public static int GetInt(string key) { return GetInt(key, 0); }
         public static int GetInt(string key, int defaultValue)
         {
             JsonElement e, v;
@@ -70,7 +69,6 @@ namespace UnityEngine
         }
 
         public static bool HasKey(string key) { return Values.ContainsKey(key); }
-        public static void DeleteKey(string key) { Values.Remove(key); }
         public static void DeleteAll() { Values.Clear(); }
 
         public static void Save()
@@ -129,10 +127,8 @@ namespace UnityEngine
 
     public static class Screen
     {
-        public static int width { get; private set; } = 576;
-        public static int height { get; private set; } = 1024;
         public static int sleepTimeout { get; set; }
-        public static void SetResolution(int w, int h, bool fullscreen) { width = w; height = h; }
+        public static void SetResolution(int w, int h, bool fullscreen) { }
     }
 
     public static class Debug
@@ -142,21 +138,18 @@ namespace UnityEngine
 
     public class Animator : Behaviour
     {
-        /// <summary>Triggers and bools set, in order (nothing is animated).</summary>
-        public readonly List<string> Calls = new List<string>();
-        public float speed { get; set; } = 1f;
-        public void SetTrigger(string name) { Calls.Add(name); }
-        public void SetBool(string name, bool value) { Calls.Add(name + "=" + value); }
+        // nothing is animated
+        public void SetTrigger(string name) { }
+        public void SetBool(string name, bool value) { }
     }
 
     public enum ForceMode { Force, Impulse }
 
     public class Rigidbody : Component
     {
-        /// <summary>Forces and torques added (there is no physics).</summary>
-        public readonly List<Vector3> Forces = new List<Vector3>();
-        public void AddForce(Vector3 force, ForceMode mode) { Forces.Add(force); }
-        public void AddTorque(Vector3 torque, ForceMode mode) { Forces.Add(torque); }
+        // there is no physics
+        public void AddForce(Vector3 force, ForceMode mode) { }
+        public void AddTorque(Vector3 torque, ForceMode mode) { }
     }
 
     public class Collision
