@@ -3,7 +3,7 @@ using GoogleMobileAds.Api;
 
 public class AdmobScript_Banner : MonoBehaviour
 {
-    BannerView _banner; //배너 오브젝트 만들기
+    static BannerView _banner; //배너 오브젝트 만들기
     static bool isAdsBannerSet;
 
     public static AdmobScript_Banner adMobBanner = null;
