@@ -292,7 +292,7 @@ public class SystemTests : Play
     }
 
     [Fact]
-    public void CloudLoadBeforeAnySaveChangesNothing()
+    public void CloudLoadOfNoSaveOrAShorterSaveChangesNothing()
     {
         Data.gold = 300;
         Data.gem = 4;
@@ -301,6 +301,13 @@ public class SystemTests : Play
         Assert.Contains("Gold: 0\nGem: 0", Text("CloudSaveLoadBtn.SaveDataCheckText"));
         Do("CloudSaveLoadBtn.SaveDataCheckPanelOff", "CloudSaveLoadBtn.CloudLoadRe", "wait 3.1");
         Assert.False(On("CloudSaveLoadBtn.SaveDataCheckPanel"));
+        Assert.Equal(300, Data.gold);
+        Assert.Equal(4, Data.gem);
+
+        // a save with fewer fields than this version writes is neither shown nor loaded in part
+        File.WriteAllText(PlayCloudDataManager.FilePath, "0/0/1/1/0/0/9/9999");
+        Do("CloudSaveLoadBtn.CloudLoadPanelOpen", "wait 0.1", "CloudSaveLoadBtn.CloudLoadRe", "wait 3.1");
+        Assert.Contains("Gold: 0\nGem: 0", Text("CloudSaveLoadBtn.DataInfoText"));
         Assert.Equal(300, Data.gold);
         Assert.Equal(4, Data.gem);
     }

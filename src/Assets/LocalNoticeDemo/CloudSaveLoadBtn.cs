@@ -72,6 +72,7 @@ public class CloudSaveLoadBtn : MonoBehaviour
             string[] dataSave = dataToLoad.Split('/');
 
             //로드했을때 각 배열에 저장된 데이터를 각각의 변수에 넣어줌
+            if (dataSave.Length < 564) return;
             for (int i = 0; i < dataSave.Length; i++)
             {
                 goldTemp = double.Parse(dataSave[7]);
@@ -123,6 +124,7 @@ public class CloudSaveLoadBtn : MonoBehaviour
 
 
             //로드했을때 각 배열에 저장된 데이터를 각각의 변수에 넣어줌
+            if (dataSave.Length < 564) return;
             for (int i = 0; i < dataSave.Length; i++)
             {
                 DataCtrl.dataCtrl.AllAds = int.Parse(dataSave[0]);
