@@ -230,7 +230,9 @@ public class ThingChallengeTests : Play
         Assert.Equal("0/1,000", Text("ClickScreen.HpText"));
         double gold = Data.gold;
         Data.power = 1000;
-        Do("ClickScreen.ScreenClick", "wait 3");
+        Assert.Contains("RewardText(Clone): +100,000", Do("ClickScreen.ScreenClick", "wait 0.01"));
+        Assert.Equal(gold + 100000, Data.gold); // the broken bar pays the reward that it shows
+        Do("wait 3");
         Assert.Equal(0, Data.goldBarMode);
         Assert.True(Data.gold >= gold + 10 * 2 * Data.goldBarTouchReward);
         Assert.Equal(string.Format("{0:#,###0}", Data.gold), Text("ClickScreen.goldText"));

@@ -8,6 +8,7 @@ public partial class ClickScreen : MonoBehaviour
         {
             case 1:
                 DataCtrl.dataCtrl.maxHp = DataCtrl.dataCtrl.goldBarMaxHp;
+                DataCtrl.dataCtrl.reward = DataCtrl.dataCtrl.goldBarReward;
                 DataCtrl.dataCtrl.damage = DataCtrl.dataCtrl.goldBarDamage;
                 DataCtrl.dataCtrl.ThingLv = DataCtrl.dataCtrl.goldBarLv;
                 DataCtrl.dataCtrl.goldBarCount = DataCtrl.dataCtrl.ThingCount;
