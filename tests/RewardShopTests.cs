@@ -22,7 +22,7 @@ public class RewardShopTests : Play
     /// <summary>Gold or gems, whichever the last box gives.</summary>
     double Wealth() { return On("ClickScreen.GoldReward") ? Data.gold : Data.gem; }
 
-    // #11
+    // Random box
     [Fact]
     public void TappedBoxShowsRewardAndTakingItPaysItOnce()
     {
@@ -85,7 +85,7 @@ public class RewardShopTests : Play
         Assert.True(Data.gold >= gold + 100 || Data.gem == gem + 2);
     }
 
-    // #12
+    // Meditation
     [Fact]
     public void MeditationAdGivesTenGemsThenTheCoolDownBlocksASecond()
     {
@@ -153,7 +153,7 @@ public class RewardShopTests : Play
         Assert.False(On("AdsMeditationManager.AdsMeditationPanel"));
     }
 
-    // #13
+    // Achievements
     [Fact]
     public void ReachedAchievementFliesAGemThatPaysOnArrival()
     {
@@ -208,7 +208,7 @@ public class RewardShopTests : Play
         Assert.Equal(20, Data.gem);
     }
 
-    // #14
+    // Gem shop
     [Fact]
     public void GemsChangeIntoGoldAtTheStagesRate()
     {
@@ -239,7 +239,7 @@ public class RewardShopTests : Play
         }
     }
 
-    // #15
+    // Shop tabs
     [Fact]
     public void EachShopTabShowsItsOwnPanel()
     {
@@ -253,7 +253,7 @@ public class RewardShopTests : Play
         }
     }
 
-    // #16
+    // Backgrounds
     [Fact]
     public void BuyingABackgroundPaysGemsOnceAndSwitchesIt()
     {
@@ -308,7 +308,7 @@ public class RewardShopTests : Play
         Assert.False(On("BgSkinPanelManager.PurchaseCheckPanel"));
     }
 
-    // #17
+    // Menus
     [Fact]
     public void MenuButtonsOpenOnePanelAndCloseTheOthers()
     {

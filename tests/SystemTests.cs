@@ -17,7 +17,7 @@ public class SystemTests : Play
         Assert.DoesNotContain("error ", screen.ToString());
     }
 
-    // #18
+    // Options
     [Fact]
     public void OptionsSwitchSoundMusicShakingAndBrokenParts()
     {
@@ -148,7 +148,7 @@ public class SystemTests : Play
         Assert.False(On("OptionCntl.CheatBtns"));
     }
 
-    // #19
+    // Player info
     [Fact]
     public void PlayerInfoShowsTheCurrentStats()
     {
@@ -181,7 +181,7 @@ public class SystemTests : Play
         Assert.StartsWith("나무젓가락: 12개\n", Text("PlayerInfoManager.DestroyCountText"));
     }
 
-    // #20
+    // Repair of old saves
     [Fact]
     public void BadSavedValuesAreRepairedAtStart()
     {
@@ -258,7 +258,7 @@ public class SystemTests : Play
         Assert.Equal(7, Data.gold);
     }
 
-    // #21
+    // Cloud save and load
     [Fact]
     public void CloudLoadGivesBackWhatWasSaved()
     {
@@ -312,7 +312,7 @@ public class SystemTests : Play
         Assert.Equal(4, Data.gem);
     }
 
-    // #22
+    // Google Play
     [Fact]
     public void SignedInPlayerSeesAchievementsAndLeaderboardPages()
     {
@@ -337,7 +337,7 @@ public class SystemTests : Play
         finally { PlayGamesPlatform.SignInSucceeds = true; }
     }
 
-    // #23
+    // Ads
     [Fact]
     public void BannerShowsAtTheBottomAndPanelsMoveUpUnlessAdsWereBoughtOff()
     {
@@ -355,7 +355,7 @@ public class SystemTests : Play
             Assert.Equal(0f, ((GameObject)player.Value("BannerManager." + panel)).transform.localPosition.y);
     }
 
-    // #24
+    // Exit
     [Fact]
     public void EscapeAsksAndNoReturnsYesQuits()
     {
@@ -374,7 +374,7 @@ public class SystemTests : Play
         Assert.Contains("\"gold\":\"77\"", File.ReadAllText(PlayerPrefs.FilePath));
     }
 
-    // #25
+    // Saved progress
     [Fact]
     public void EarnedGoldAndLevelsAreThereAfterQuitAndStart()
     {

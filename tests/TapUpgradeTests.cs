@@ -5,7 +5,7 @@ using Xunit;
 
 public class TapUpgradeTests : Play
 {
-    // #2 Tap to break
+    // Tap to break
     [Fact]
     public void TapsBreakTheThingForItsReward()
     {
@@ -82,7 +82,7 @@ public class TapUpgradeTests : Play
         Assert.Equal("4/10", Text("ClickScreen.HpText"));
     }
 
-    // #3 Hand HP
+    // Hand HP
     [Fact]
     public void HandHpFallsWithTapsAndRestoresWithTime()
     {
@@ -112,7 +112,7 @@ public class TapUpgradeTests : Play
         Assert.Equal("2/10", Text("ClickScreen.HpText"));
     }
 
-    // #4 Power and critical upgrades
+    // Power and critical upgrades
     [Fact]
     public void PowerAndCriticalUpgradesSpendGold()
     {
@@ -211,7 +211,7 @@ public class TapUpgradeTests : Play
         }
     }
 
-    // #5 Hand upgrades
+    // Hand upgrades
     [Fact]
     public void HandUpgradesRaiseLevelsAndCosts()
     {
@@ -260,7 +260,7 @@ public class TapUpgradeTests : Play
         Assert.Equal("Max Level", Text("HandUpgrade.SkillUpgradeBtnText"));
     }
 
-    // #6 Speed upgrade
+    // Speed upgrade
     [Fact]
     public void SpeedUpgradeSpendsGems()
     {
